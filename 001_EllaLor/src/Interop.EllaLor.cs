@@ -1,5 +1,22 @@
 namespace EllaLor
 {
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DTV
+    {
+    }
+
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("cd6c7867-5864-11d0-abf0-0020af6b0b7a")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DTVEvents
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_DTVEvents), typeof(_DTVEvents_EventProvider))]
+    public interface _DTVEvents_Event
+    {
+    }
+
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public sealed class _DTVEvents_SinkHelper : _DTVEvents
