@@ -82,6 +82,7 @@ namespace ChoiceOrdersControls
             this.hScrollBar.Name = "hScrollBar";
             this.hScrollBar.Size = new System.Drawing.Size(462, 17);
             this.hScrollBar.TabIndex = 4;
+            this.hScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.hScrollBar_Scroll);
             // 
             // vScrollBar
             // 
@@ -92,6 +93,7 @@ namespace ChoiceOrdersControls
             this.vScrollBar.Name = "vScrollBar";
             this.vScrollBar.Size = new System.Drawing.Size(17, 280);
             this.vScrollBar.TabIndex = 3;
+            this.vScrollBar.Scroll += new System.Windows.Forms.ScrollEventHandler(this.vScrollBar_Scroll);
             // 
             // cmd_perv
             // 
@@ -591,6 +593,8 @@ namespace ChoiceOrdersControls
                 // buttons keep their last values.
                 vScrollBar.Visible = false;
                 hScrollBar.Visible = true;
+                // A vertical Rebuild clears the panel, bar included, so the bar is put back.
+                if (hScrollBar.Parent != panelControls) panelControls.Controls.Add(hScrollBar);
                 base.HScroll = base.VScroll = false;
 
                 rows = 1;
