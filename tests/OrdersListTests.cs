@@ -86,6 +86,8 @@ public class OrdersListTests
         Orders copy = (Orders)card.Clone();
         Assert.AreEqual("B-2", copy.OrdNO);
         Assert.AreEqual("7", copy.Zongji);
+        Assert.AreEqual("B-2", Helpers.Field<Label>(copy, "lblNO").Text);
+        Assert.AreEqual("7", Helpers.Field<Label>(copy, "lblZongji").Text);
         Assert.AreEqual("t", copy.Tag);
         Assert.IsNull(copy.DataSource);
     }
@@ -123,6 +125,21 @@ public class OrdersListTests
         Assert.IsFalse(Panel.Contains(list.Items[0]));
         previous.PerformClick();
         Assert.AreEqual("第1页,共2页", page.Text);
+        next.PerformClick();
+        list.Clear();
+        Assert.AreEqual("第1页,共0页", page.Text);
+        Assert.IsFalse(previous.Enabled);
+        // Cards added one at a time scroll the list to the last one, onto page 3.
+        for (int n = 1; n <= 25; n++) list.Add(Card("M" + n));
+        Assert.AreEqual("第3页,共3页", page.Text);
+        Assert.IsFalse(next.Enabled);
+        previous.PerformClick();
+        Assert.AreEqual("第2页,共3页", page.Text);
+        Assert.IsTrue(Panel.Contains(list.Items[10]));
+        list.SelectControl(list.Items[16]);
+        next.PerformClick();
+        Assert.AreEqual("第3页,共3页", page.Text);
+        Assert.IsTrue(Panel.Contains(list.Items[20]));
     }
 
     [Test]
@@ -137,9 +154,15 @@ public class OrdersListTests
         Assert.IsFalse(Helpers.Field<VScrollBar>(list, "vScrollBar").Visible);
         Assert.AreEqual(5, bar.Maximum);
         Assert.AreEqual(list.Items[0].Width, list.Items[1].Left);
+        Assert.IsFalse(Panel.Contains(list.Items[5]));
         Helpers.Call(bar, "OnScroll", new ScrollEventArgs(ScrollEventType.SmallIncrement, 0, 4));
         Assert.AreEqual(4, Helpers.Field<int>(list, "topItem"));
         Assert.AreEqual(0, list.Items[4].Left);
+        Assert.IsFalse(Panel.Contains(list.Items[0]));
+        // Cards taller than the panel still make one row.
+        list.Dock = DockStyle.None;
+        list.Height = 200;
+        Assert.AreEqual(5, bar.Maximum);
     }
 
     [Test]
@@ -154,6 +177,17 @@ public class OrdersListTests
         Helpers.Call(Helpers.Field<Label>(list.Items[2], "label1"), "OnDoubleClick", EventArgs.Empty);
         Assert.AreEqual(new[] { "deselected none", "selected N2", "deselected N2", "selected N12",
             "deselected N12", "double N3" }, events.ToArray());
+        // A card whose row starts below the panel is left off it, and selecting it scrolls it in.
+        list.Clear();
+        list.Dock = DockStyle.None;
+        list.Height = 240;
+        list.BeginUpdate();
+        for (int n = 1; n <= 3; n++) { Orders card = Card("S" + n); card.Height = 100; list.Add(card); }
+        list.EndUpdate();
+        Assert.IsFalse(Panel.Contains(list.Items[2]));
+        list.SelectControl(list.Items[2]);
+        Assert.IsTrue(Panel.Contains(list.Items[2]));
+        Assert.Less(list.Items[2].Top, Panel.Height);
     }
 
     [Test]

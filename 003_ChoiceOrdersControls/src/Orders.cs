@@ -338,13 +338,13 @@ namespace ChoiceOrdersControls
         /// <returns>返回头（主表信息）</returns>
         public object Clone()
         {
-            // Assigns the backing fields directly, so the new card's labels keep their designer
-            // text; DataSource and event subscribers are not carried over.
+            // Goes through the properties, so the new card's labels show the copied values;
+            // DataSource and event subscribers are not carried over.
             Orders l = new Orders();
-            l.ordNO = this.ordNO;
-            l.zongji = this.zongji;
-            l.yifu = this.yifu;
-            l.weifu = this.weifu;
+            l.OrdNO = this.ordNO;
+            l.Zongji = this.zongji;
+            l.Yifu = this.yifu;
+            l.Weifu = this.weifu;
             l.Tag = this.Tag;
             l.i = this.i;
             return l;
@@ -352,8 +352,10 @@ namespace ChoiceOrdersControls
 
         private void dgv_Click(object sender, System.EventArgs e) 
         {//控件点击事件
-            // Wired to the grid's Click, which also covers clicks on its empty background where
-            // CellClick is not raised.
+            // Wired to the grid's Click for clicks outside the dish cells, such as its empty
+            // background; a click on a cell has already raised CellClick, so it is skipped here.
+            MouseEventArgs m = e as MouseEventArgs;
+            if ( m != null && dgv.HitTest( m.X, m.Y ).Type == DataGridViewHitTestType.Cell ) return;
             this.selected = true;
             if ( this.OnOrdersSelected != null ) 
                 this.OnOrdersSelected( this );

@@ -184,8 +184,8 @@ namespace ChoiceOrdersControls
         // Variables
         private List<Control>       items           = new List<Control>();
         /// <summary>
-        /// Index in items of the first card Rebuild places; the page buttons move it by PageSize
-        /// and SelectControl moves it to bring a card into view.
+        /// Index in items of the first card Rebuild places; the page buttons move it to the start
+        /// of a page and SelectControl moves it to bring a card into view.
         /// </summary>
         private int                 topItem         = 0;
         /// <summary>
@@ -463,6 +463,9 @@ namespace ChoiceOrdersControls
             // already empty by the next line.
             this.DetachAllClickEvents();
             this.items.Clear();
+            // Back to the first page, so the paging of the old cards does not carry over.
+            topItem = 0;
+            PageNow = 1;
             this.Rebuild();
         }
 
@@ -536,10 +539,10 @@ namespace ChoiceOrdersControls
                 this.panelControls.Controls.Clear();
                 // Start looping rows
                 int col = 1;
-                // Ends when y reaches this control's height, when items run out, or after PageSize
+                // Ends when y reaches the panel's height, when items run out, or after PageSize
                 // cards at the break below, so one pass shows at most one page starting at
-                // topItem.
-                while (y < this.Height && i < items.Count)
+                // topItem and leaves off the panel the rows that would start below it.
+                while (y < this.panelControls.Height && i < items.Count)
                 {
                     // By default, items should be control height
                     C = items[i];
@@ -593,21 +596,23 @@ namespace ChoiceOrdersControls
                 // buttons keep their last values.
                 vScrollBar.Visible = false;
                 hScrollBar.Visible = true;
-                // A vertical Rebuild clears the panel, bar included, so the bar is put back.
+                // Removes the cards of the earlier layout, as the vertical branch does, and puts the
+                // bar back, which that clearing removes as well.
+                this.panelControls.Controls.Clear();
                 if (hScrollBar.Parent != panelControls) panelControls.Controls.Add(hScrollBar);
                 base.HScroll = base.VScroll = false;
 
                 rows = 1;
                 // If there's at least one item, figure out how many rows fit
                 if (!this.adaptControlHeight)
-                    rows = items.Count > 0 ? (int)this.panelControls.Height / items[0].Height : 1;
+                    rows = items.Count > 0 ? Math.Max(1, (int)this.panelControls.Height / items[0].Height) : 1;
 
                 // Set the maximum value of the scrollbar
                 hScrollBar.Maximum = items.Count > 0 ? items.Count / rows - 1 : 0;
 
                 // When AdaptControlHeight is false, rows above is the whole number of first-card
-                // heights that fit the panel: 280 / 220 gives 1. The bar Maximum is then count /
-                // rows - 1, so 12 cards in 1 row give 11.
+                // heights that fit the panel, at least 1: 280 / 220 gives 1. The bar Maximum is
+                // then count / rows - 1, so 12 cards in 1 row give 11.
                 int x, i, maxItemWidth;
                 Control C;
                 x = 0;
@@ -713,15 +718,17 @@ namespace ChoiceOrdersControls
 
                         while( row < this.panelControls.Height && topItem >= 0 )
                         {
-                            // Walks back from i, adding card heights until they cover the panel,
-                            // then steps forward once: with a 280-pixel panel, 220-pixel cards and
-                            // i = 12, topItem ends at 11. If the walk passes index 0, it ends at
-                            // 0.
-                            row += this.items[topItem].Height;
+                            // Walks back from i, adding card heights and the 10-pixel row spacing
+                            // until they cover the panel, then steps forward once: with a 280-pixel
+                            // panel, 220-pixel cards and i = 12, topItem ends at 11. If the walk
+                            // passes index 0, it ends at 0.
+                            row += this.items[topItem].Height + 10;
                             topItem = topItem - 1;
                         }
                         topItem++;
                     }
+                    // The page label and buttons follow the new first card.
+                    if (this.orientation == OrientationEnum.Vertical) PageNow = topItem / PageSize + 1;
                     // Make the control visible.
                     this.Rebuild();
                 }
@@ -809,11 +816,13 @@ namespace ChoiceOrdersControls
                         //  doesn't fire the event.
                         while( row < this.panelControls.Height && topItem >= 0 )
                         {
-                            row += this.items[topItem].Height;
+                            row += this.items[topItem].Height + 10;
                             topItem = topItem - 1;
                         }
                         topItem++;
                     }
+                    // The page label and buttons follow the new first card.
+                    if (this.orientation == OrientationEnum.Vertical) PageNow = topItem / PageSize + 1;
                     // Make the control visible.
                     this.Rebuild();
                 }
@@ -834,7 +843,7 @@ namespace ChoiceOrdersControls
                     }
                     else
                     {
-                        this.vScrollBar.Value = i;
+                        this.hScrollBar.Value = i;
                     }
                 }
                 catch (Exception e)
@@ -853,18 +862,19 @@ namespace ChoiceOrdersControls
         #endregion PublicControlEvent
         private void cmd_next_Click(object sender, EventArgs e)
         {
-            // One page forward: with PageSize 10, topItem 0 becomes 10 and Rebuild shows items 10
-            // to 19. Rebuild enables this button only when a later page exists.
+            // One page forward, with topItem at the start of that page: with PageSize 10, page 1
+            // becomes page 2 and Rebuild shows items 10 to 19. Rebuild enables this button only
+            // when a later page exists.
             PageNow = PageNow + 1;
-            topItem += PageSize;
+            topItem = (PageNow - 1) * PageSize;
             Rebuild();
         }
 
         private void cmd_perv_Click(object sender, EventArgs e)
         {
-            // One page back, by the same step; Rebuild disables this button on page 1.
+            // One page back, to the start of that page; Rebuild disables this button on page 1.
             PageNow = PageNow - 1;
-            topItem -= PageSize;
+            topItem = (PageNow - 1) * PageSize;
             Rebuild();
         }
         #region NestedTypesRegion
