@@ -6,18 +6,18 @@ mkdir -p build
 B=build
 MCS="mcs -sdk:4.5 -nologo -warn:0"
 
-$MCS -target:library -out:$B/Interop.EllaLor.dll 001_EllaLor/src/*.cs
-$MCS -target:library -out:$B/AxInterop.EllaLor.dll -r:$B/Interop.EllaLor.dll -r:System.Windows.Forms.dll 002_AxEllaLor/src/*.cs
-$MCS -target:library -out:$B/AxInterop.COMSNAPLib.dll -r:System.Windows.Forms.dll 005_AxCOMSNAPLib/src/*.cs
+$MCS -target:library -out:$B/Interop.EllaLor.dll EllaLor/*.cs
+$MCS -target:library -out:$B/AxInterop.EllaLor.dll -r:$B/Interop.EllaLor.dll -r:System.Windows.Forms.dll AxEllaLor/*.cs
+$MCS -target:library -out:$B/AxInterop.COMSNAPLib.dll -r:System.Windows.Forms.dll AxCOMSNAPLib/*.cs
 
-resgen /compile 003_ChoiceOrdersControls/src/OrdersList.resx,$B/ChoiceOrdersControls.OrdersList.resources >/dev/null
+resgen /compile ChoiceOrdersControls/OrdersList.resx,$B/ChoiceOrdersControls.OrdersList.resources >/dev/null
 $MCS -target:library -out:$B/ChoiceOrdersControls.dll -r:System.Windows.Forms.dll -r:System.Drawing.dll -r:System.Data.dll \
-    -resource:$B/ChoiceOrdersControls.OrdersList.resources 003_ChoiceOrdersControls/src/*.cs
+    -resource:$B/ChoiceOrdersControls.OrdersList.resources ChoiceOrdersControls/*.cs
 
-(cd 004_ZenriRenSoftKeyboard/src/Properties && resgen /compile Resources.resx,../../../$B/ZenriRen.SoftKeyboard.Properties.Resources.resources >/dev/null)
+(cd ZenriRen.SoftKeyboard/Properties && resgen /compile Resources.resx,../../$B/ZenriRen.SoftKeyboard.Properties.Resources.resources >/dev/null)
 $MCS -target:winexe -out:$B/ZenriRen.SoftKeyboard.exe -r:System.Windows.Forms.dll -r:System.Drawing.dll \
     -resource:$B/ZenriRen.SoftKeyboard.Properties.Resources.resources \
-    004_ZenriRenSoftKeyboard/src/*.cs 004_ZenriRenSoftKeyboard/src/Properties/*.cs
+    ZenriRen.SoftKeyboard/*.cs ZenriRen.SoftKeyboard/Properties/*.cs
 gcc -shared -fPIC -o $B/libwinapi.so stubs/winapi.c
 cp stubs/ZenriRen.SoftKeyboard.exe.config $B/
 
