@@ -36,7 +36,7 @@ namespace ZenriRen.SoftKeyboard {
     /// <summary>
     /// 定数
     /// </summary>
-    internal static class KeyboardConstaint {
+    internal static class KeyboardConstant {
         public const int GWL_EXSTYLE = -20;
         public const int WS_DISABLED = 0x08000000;
         public const int WM_SETFOCUS = 0x0007;

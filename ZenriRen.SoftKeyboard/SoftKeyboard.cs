@@ -19,9 +19,9 @@ namespace ZenriRen.SoftKeyboard {
         /// <summary>
         /// フック（マウスActivity）
         /// </summary>
-        /// <param name="sener"></param>
+        /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void HookOnMouseActivity(object sener, MouseExEventArgs e) {
+        private void HookOnMouseActivity(object sender, MouseExEventArgs e) {
           Point point = e.Location;
           if (e.Button == MouseButtons.Left) {
             // The rectangle is in screen coordinates and covers the form's top strip, one
@@ -30,12 +30,12 @@ namespace ZenriRen.SoftKeyboard {
             if (rect.Contains(point)) {
               // A left click inside the strip clears the flag and sends WM_SETFOCUS. A left click
               // anywhere else sets the flag again.
-              NativeMethods.SetWindowLong(this.Handle, KeyboardConstaint.GWL_EXSTYLE,
-                (int)NativeMethods.GetWindowLong(this.Handle, KeyboardConstaint.GWL_EXSTYLE) & ~KeyboardConstaint.WS_DISABLED);
-              NativeMethods.SendMessage(this.Handle, KeyboardConstaint.WM_SETFOCUS, IntPtr.Zero, IntPtr.Zero);
+              NativeMethods.SetWindowLong(this.Handle, KeyboardConstant.GWL_EXSTYLE,
+                NativeMethods.GetWindowLong(this.Handle, KeyboardConstant.GWL_EXSTYLE) & ~KeyboardConstant.WS_DISABLED);
+              NativeMethods.SendMessage(this.Handle, KeyboardConstant.WM_SETFOCUS, IntPtr.Zero, IntPtr.Zero);
             }else {
-              NativeMethods.SetWindowLong(this.Handle, KeyboardConstaint.GWL_EXSTYLE,
-                (int)NativeMethods.GetWindowLong(this.Handle, KeyboardConstaint.GWL_EXSTYLE) | KeyboardConstaint.WS_DISABLED);
+              NativeMethods.SetWindowLong(this.Handle, KeyboardConstant.GWL_EXSTYLE,
+                NativeMethods.GetWindowLong(this.Handle, KeyboardConstant.GWL_EXSTYLE) | KeyboardConstant.WS_DISABLED);
             }
           }
         }
@@ -189,13 +189,13 @@ namespace ZenriRen.SoftKeyboard {
             Input[] inp = new Input[1];
 
             // まずはキーダウンイベントを作成
-            inp[0].type = (int)KeyboardConstaint.INPUT_KEYBOARD;
+            inp[0].type = KeyboardConstant.INPUT_KEYBOARD;
             inp[0].ki.wVk = key;
             // dwFlags is left at 0, which marks this input as a key press.
             inp[0].ki.time = NativeMethods.GetTickCount();
 
             // SendInput関数を使用してリモート操作
-            if ((uint)NativeMethods.SendInput((uint)inp.Length, inp, Marshal.SizeOf(inp[0])) < inp.Length)
+            if (NativeMethods.SendInput((uint)inp.Length, inp, Marshal.SizeOf(inp[0])) < inp.Length)
             {
                 throw new Win32Exception(Marshal.GetLastWin32Error());
             }
@@ -208,14 +208,14 @@ namespace ZenriRen.SoftKeyboard {
             //キーイベント
             Input[] inp = new Input[1];
 
-            inp[0].type = (int)KeyboardConstaint.INPUT_KEYBOARD;
+            inp[0].type = KeyboardConstant.INPUT_KEYBOARD;
             inp[0].ki.wVk = key;
             // Without KEYEVENTF_KEYUP, the key would stay held down in the target application.
-            inp[0].ki.dwFlags = KeyboardConstaint.KEYEVENTF_KEYUP;
+            inp[0].ki.dwFlags = KeyboardConstant.KEYEVENTF_KEYUP;
 
             inp[0].ki.time = NativeMethods.GetTickCount();
             
-            if ((uint)NativeMethods.SendInput((uint)inp.Length, inp, Marshal.SizeOf(inp[0])) < inp.Length)
+            if (NativeMethods.SendInput((uint)inp.Length, inp, Marshal.SizeOf(inp[0])) < inp.Length)
             {
                 throw new Win32Exception(Marshal.GetLastWin32Error());
             }
@@ -289,19 +289,17 @@ namespace ZenriRen.SoftKeyboard {
         #endregion
 
         private void keyBoard_Load(object sender, EventArgs e) {
-            // The names are swapped: intWidth holds the working-area height and intHeight holds
-            // its width.
-            int intWidth = SystemInformation.WorkingArea.Height;
-            int intHeight = SystemInformation.WorkingArea.Width;
+            int intHeight = SystemInformation.WorkingArea.Height;
+            int intWidth = SystemInformation.WorkingArea.Width;
 
             int intFBHeight = 270;
             int intFBWidth = 684;
             
             // On a 1920×1080 working area, x = 960 − 342 = 618 and y = 1080 − 270 = 810.
-            int intX = ((intHeight / 2));
+            int intX = ((intWidth / 2));
             intX = intX - ((intFBWidth / 2));
             
-            int intY = (intWidth - intFBHeight);
+            int intY = (intHeight - intFBHeight);
             
             this.SetDesktopLocation(intX, intY);
         }
@@ -386,8 +384,7 @@ namespace ZenriRen.SoftKeyboard {
                 //IntのasciiCodeをbyteに変換する
                 ASCIIEncoding asciiEncoding = new ASCIIEncoding();
                 byte[] byteArray = new byte[] { (byte)asciiCode };
-                string strCharacter = asciiEncoding.GetString(byteArray);
-                return strCharacter;
+                return asciiEncoding.GetString(byteArray);
             } else {
                 // Codes outside 0–255 throw here.
                 throw new Exception("ASCII Code is not valid.");
