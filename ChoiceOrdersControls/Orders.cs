@@ -367,6 +367,6 @@ namespace ChoiceOrdersControls
     /// <summary>
     /// 选中代理
     /// </summary>
-    public delegate void OrdersSelected(Orders AI);
+    public delegate void OrdersSelected(Orders order);
     #endregion Delegates
 }

@@ -337,22 +337,16 @@ namespace ChoiceOrdersControls
         /// </summary>
         void Control_Click( object sender, EventArgs e )
         {
-            // Find out who was clicked
-            Control S = sender as Control;
-
             // Select the control that was clicked
-            this.SelectControl( S );
+            this.SelectControl( sender as Control );
         }
         /// <summary>
         /// 当控件双击选中
         /// </summary>
         void Control_DoubleClick( object sender, EventArgs e )
         {
-            // Find out who was clicked
-            Control C = sender as Control;
-
             // Select the control that was clicked
-            this.HandleDoubleClick( C );
+            this.HandleDoubleClick( sender as Control );
         }
         
         /// <summary>
@@ -495,7 +489,7 @@ namespace ChoiceOrdersControls
                 cols = 1;
                 // Example: 25 cards with PageSize 10 give ceil(2.5) = 3 pages; with no cards
                 // PageCount is 0 and the label shows page 1 of 0.
-                PageCount = (int)Math.Ceiling((double)items.Count / (double)PageSize);
+                PageCount = (int)Math.Ceiling((double)items.Count / PageSize);
                 lbl_page.Text = "第" + PageNow + "页,共" + PageCount + "页";
                 //设置按钮状态
                 if (PageCount < 2 || PageNow == PageCount)
@@ -519,10 +513,10 @@ namespace ChoiceOrdersControls
 
                 // If there's at least one item, figure out how many columns fit
                 if (!this.adaptControlWidth)
-                    cols = items.Count > 0 ? (int)Math.Round((double)this.panelControls.Width / (double)items[0].Width) : 1;
+                    cols = items.Count > 0 ? (int)Math.Round((double)this.panelControls.Width / items[0].Width) : 1;
 
                 // Set the maximum value of the scrollbar
-                vScrollBar.Maximum = items.Count > 0 ? (int)Math.Ceiling((double)items.Count / (double)cols) + 1 : 0;
+                vScrollBar.Maximum = items.Count > 0 ? (int)Math.Ceiling((double)items.Count / cols) + 1 : 0;
 
                 // When AdaptControlWidth is false, cols above is round(panel width / first card
                 // width): a 479-pixel panel and 150-pixel cards give round(3.19) = 3. The bar
@@ -605,7 +599,7 @@ namespace ChoiceOrdersControls
                 rows = 1;
                 // If there's at least one item, figure out how many rows fit
                 if (!this.adaptControlHeight)
-                    rows = items.Count > 0 ? Math.Max(1, (int)this.panelControls.Height / items[0].Height) : 1;
+                    rows = items.Count > 0 ? Math.Max(1, this.panelControls.Height / items[0].Height) : 1;
 
                 // Set the maximum value of the scrollbar
                 hScrollBar.Maximum = items.Count > 0 ? items.Count / rows - 1 : 0;
@@ -836,7 +830,7 @@ namespace ChoiceOrdersControls
                     {
                         // Turns the item index into a zero-based row: i = 7 with 3 columns gives
                         // ceil(8 / 3) - 1 = 2.
-                        int row = (int)Math.Ceiling((double)(i + 1) / (double)cols) - 1;
+                        int row = (int)Math.Ceiling((double)(i + 1) / cols) - 1;
                         // Synchronise the vertical N
                         this.vScrollBar.Value = row;
 
