@@ -40,12 +40,10 @@ namespace EllaLor
 
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             System.Guid eventsGuid = new System.Guid("cd6c7867-5864-11d0-abf0-0020af6b0b7a");
             // Throws a COMException rather than returning null when the container does not expose
             // this event interface.
-            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            m_ConnectionPoint = connectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
